@@ -4,7 +4,7 @@ namespace I2.Loc
 {
 	public class CoroutineManager : MonoBehaviour
 	{
-		private static CoroutineManager mInstance = null;
+		private static CoroutineManager mInstance;
 
 		public static CoroutineManager pInstance {
 			get
